@@ -1,0 +1,206 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using System.Linq;
+
+namespace ServiceDB
+{
+    public partial class FormFaults : Form
+    {
+        SCContext sc = Program.sc;
+        DataSet ds = new DataSet();
+        /// <summary>
+        /// Parallel to comboBoxType items. Entry 0 is the first item with id -1, so faults stored
+        /// with devtypeid -1 are listed under it.
+        /// </summary>
+        List<int> dtypes_ids = new List<int>();
+        int current_dtype_id;
+
+        public bool EditMode = true;
+
+        public FormFaults()
+        {
+            InitializeComponent();
+        }
+
+        private void FormFaults_Load(object sender, EventArgs e)
+        {
+            // The table must exist before SelectedIndex is set below, because that raises
+            // SelectedIndexChanged and runs LoadTable.
+            ds.Tables.Clear();
+            ds.Tables.Add();
+            ds.Tables[0].Columns.Add("Наименование");
+
+            comboBoxType.Items.Add("любой");
+            dtypes_ids.Add(-1);
+            
+            var query_types = sc.DevTypes.OrderBy(dt => dt.name);
+            foreach (devtypes dt in query_types)
+            {
+                comboBoxType.Items.Add(dt.name);
+                dtypes_ids.Add(dt.id);
+            }
+
+            comboBoxType.SelectedIndex = 0;
+            
+            dataGridView1.AllowUserToAddRows = EditMode;
+
+            if (EditMode)
+            {
+                dataGridView1.EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
+                dataGridView1.SelectionMode = DataGridViewSelectionMode.RowHeaderSelect;
+            }
+            else
+            {
+                dataGridView1.EditMode = DataGridViewEditMode.EditProgrammatically;
+                dataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            }
+        }
+
+        private void comboBoxType_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            current_dtype_id = dtypes_ids[comboBoxType.SelectedIndex];
+            LoadTable(current_dtype_id);
+        }
+
+        /// <summary>
+        /// SaveChanges comes first so text changed in CellEndEdit, which only updates the tracked
+        /// entity, is written before the rows are discarded.
+        /// </summary>
+        private void LoadTable(int id)
+        {
+            sc.SaveChanges();
+            ds.Tables[0].Rows.Clear();
+            
+            var query = sc.Faults.Where(f => f.devtypeid == id)
+                .OrderBy(f => f.text);
+
+            List<int> ids = new List<int>();
+
+            foreach (faults f in query)
+            {
+                ds.Tables[0].Rows.Add(f.text);
+                ids.Add(f.id);
+            }
+
+            dataGridView1.DataSource = ds.Tables[0];
+
+            for(int i=0; i<ids.Count; i++)
+            {
+                // The row header holds the fault id. Rows without one, such as the new-row line,
+                // are ignored by edit and delete.
+                dataGridView1.Rows[i].HeaderCell.Value = ids[i];
+            }
+        }
+
+        bool RowAdded;
+        
+        private void dataGridView1_UserAddedRow(object sender, DataGridViewRowEventArgs e)
+        {
+            RowAdded = true;
+        }
+
+        private void dataGridView1_RowLeave(object sender, DataGridViewCellEventArgs e)
+        {
+            int row = e.RowIndex;
+            if (RowAdded)
+            {
+                // Cleared before the save and reload so a RowLeave raised during the rebind does
+                // not insert the row again.
+                RowAdded = !RowAdded;
+                faults f = new faults();
+                f.devtypeid = current_dtype_id;
+                f.text = dataGridView1.Rows[row].Cells[0].EditedFormattedValue.ToString().Trim();
+
+                sc.Faults.Add(f);
+                sc.SaveChanges();
+
+                LoadTable(current_dtype_id);
+                // Restores the cursor to the same row index after the reload; any failure is
+                // ignored.
+                try
+                {
+                    dataGridView1.CurrentCell = dataGridView1.Rows[row].Cells[0];
+                }
+                catch
+                {
+                }
+                RowAdded = false;
+            }
+        }
+
+        private void dataGridView1_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            object cell_value = dataGridView1.Rows[e.RowIndex].HeaderCell.Value;
+
+            if (cell_value != null)
+            {
+
+                int fault_id;
+                if (int.TryParse(cell_value.ToString(), out fault_id))
+                {
+                    var fault = sc.Faults.Find(fault_id);
+                    if (fault != null)
+                    {
+                        if (e.ColumnIndex == 0) //text
+                        {
+                            fault.text = dataGridView1.Rows[e.RowIndex].Cells[0].EditedFormattedValue.ToString().Trim();
+                        }
+                    }
+                }
+            }
+        }
+
+        private void buttonDelete_Click(object sender, EventArgs e)
+        {
+            List<int> fault_ids = new List<int>();
+            // Several selected cells can share a row, so ids are collected once each. Three cells
+            // in two rows give two ids.
+            foreach (DataGridViewCell cell in dataGridView1.SelectedCells)
+            {
+                object cell_value = dataGridView1.Rows[cell.RowIndex].HeaderCell.Value;
+                
+                int fault_id;
+                
+                if (cell_value != null)
+                {
+                    if(int.TryParse(cell_value.ToString(), out fault_id))
+                    {
+                        if(!fault_ids.Contains(fault_id))
+                            fault_ids.Add(fault_id);
+                    }
+                }
+            }
+
+            string message = string.Empty;
+
+            if(fault_ids.Count > 1)
+            {
+                message = "Вы собираетесь удалить несколько записей.\nЭто действие невозможно отменить!\nПродолжить?";
+            }
+            else if (fault_ids.Count == 1)
+            {
+                message = "Вы собираетесь удалить запись.\nЭто действие невозможно отменить!\nПродолжить?";
+            }
+            else
+            {
+                return;
+            }
+
+            DialogResult dr = MessageBox.Show(message, "Удаление", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation);
+
+            if (dr == DialogResult.OK)
+            {
+                foreach (int id in fault_ids)
+                {
+                    var fault = sc.Faults.Find(id);
+                    sc.Faults.Remove(fault);
+                }
+
+                sc.SaveChanges();
+                LoadTable(current_dtype_id);
+            }
+        }
+    }
+}
