@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+
+namespace ServiceDB
+{
+    public partial class DilaogPrint : Form
+    {
+        public orders o;
+    }
+}

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace ServiceDB
+{
+    public partial class FormWarranty : Form
+    {
+    }
+}
