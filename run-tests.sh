@@ -3,7 +3,7 @@
 # Needs PostgreSQL on localhost with the role of the connection strings (see README.md).
 set -uo pipefail
 cd "$(dirname "$0")"
-dotnet build ServiceDB.sln -nologo -v q || exit 1
+dotnet build ServiceDB.sln -nologo -v q -clp:ErrorsOnly || exit 1
 packages=$(dotnet nuget locals global-packages --list | sed 's/^global-packages: //')
 export MONO_IOMAP=all
 out=$(mktemp)

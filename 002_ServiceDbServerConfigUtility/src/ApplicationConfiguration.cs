@@ -13,7 +13,9 @@ namespace ServiceDbServer.ConfigUtility
             // This must run before the first window is created, because it throws once any window
             // exists.
             Application.SetCompatibleTextRenderingDefault(false);
+#if NETCOREAPP
             Application.SetHighDpiMode(HighDpiMode.SystemAware);
+#endif
         }
     }
 }

@@ -8,6 +8,9 @@ namespace ServiceDbServer.ConfigUtility
     {
         public FormMain()
         {
+            // The designer's sizes are scaled for a 9 pt default font; .NET Framework's is 8.25 pt,
+            // which shrinks the buttons until their text is not drawn.
+            Font = new Font("Segoe UI", 9F);
             InitializeComponent();
             openFileDialogLicense.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
         }
@@ -140,7 +143,7 @@ namespace ServiceDbServer.ConfigUtility
 
         private void buttonCopyId_Click(object sender, EventArgs e)
         {
-            Clipboard.SetText("DEMO");
+            Clipboard.SetText(_DeviceId);
         }
     }
 }
