@@ -90,7 +90,7 @@ namespace ServiceDB
             {
                 // The row header holds the fault id. Rows without one, such as the new-row line,
                 // are ignored by edit and delete.
-                dataGridView1.Rows[i].HeaderCell.Value = ids[i];
+                dataGridView1.Rows[i].HeaderCell.Value = ids[i].ToString();
             }
         }
 
@@ -104,6 +104,10 @@ namespace ServiceDB
         private void dataGridView1_RowLeave(object sender, DataGridViewCellEventArgs e)
         {
             int row = e.RowIndex;
+            // Mono raises UserAddedRow as soon as the new row is entered, not when it is typed
+            // into: the row the user typed is one without an id that has a text.
+            RowAdded = dataGridView1.Rows[row].HeaderCell.Value == null &&
+                dataGridView1.Rows[row].Cells[0].EditedFormattedValue.ToString().Trim().Length > 0;
             if (RowAdded)
             {
                 // Cleared before the save and reload so a RowLeave raised during the rebind does
@@ -116,6 +120,9 @@ namespace ServiceDB
                 sc.Faults.Add(f);
                 sc.SaveChanges();
 
+                // The reload waits until the grid has left the row: rebuilding the rows inside
+                // RowLeave breaks the grid's own move under Mono.
+                BeginInvoke((MethodInvoker)delegate {
                 LoadTable(current_dtype_id);
                 // Restores the cursor to the same row index after the reload; any failure is
                 // ignored.
@@ -126,6 +133,7 @@ namespace ServiceDB
                 catch
                 {
                 }
+                });
                 RowAdded = false;
             }
         }

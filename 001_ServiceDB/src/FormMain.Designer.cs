@@ -226,7 +226,6 @@ namespace ServiceDB
             this.стандартныеНеисправностиToolStripMenuItem.Name = "стандартныеНеисправностиToolStripMenuItem";
             this.стандартныеНеисправностиToolStripMenuItem.Size = new System.Drawing.Size(233, 22);
             this.стандартныеНеисправностиToolStripMenuItem.Text = "Стандартные неисправности";
-            this.стандартныеНеисправностиToolStripMenuItem.Visible = false;
             this.стандартныеНеисправностиToolStripMenuItem.Click += new System.EventHandler(this.стандартныеНеисправностиToolStripMenuItem_Click);
             // 
             // гарантийныеСрокиToolStripMenuItem
@@ -241,7 +240,6 @@ namespace ServiceDB
             this.источникиИнформацииToolStripMenuItem.Name = "источникиИнформацииToolStripMenuItem";
             this.источникиИнформацииToolStripMenuItem.Size = new System.Drawing.Size(233, 22);
             this.источникиИнформацииToolStripMenuItem.Text = "Источники информации";
-            this.источникиИнформацииToolStripMenuItem.Visible = false;
             this.источникиИнформацииToolStripMenuItem.Click += new System.EventHandler(this.источникиИнформацииToolStripMenuItem_Click);
             // 
             // dataGridView1

@@ -67,6 +67,7 @@ namespace ServiceDB
         {
             FormFaults fm = new FormFaults();
             fm.StartPosition = FormStartPosition.CenterParent;
+            fm.EditMode = Program.EditMode;
             fm.ShowDialog();
         }
 

@@ -349,7 +349,7 @@ namespace ServiceDB
 
       for (int i = 0; i < id_list.Count; i++)
       {
-        dataGridView1.Rows[i].HeaderCell.Value = id_list[i];
+        dataGridView1.Rows[i].HeaderCell.Value = id_list[i].ToString();
       }
 
       // Gives the name column three quarters of the combined width, e.g. 400 + 100 = 500, so the
@@ -364,8 +364,21 @@ namespace ServiceDB
     //Добавление новой записи
     private void dataGridView1_RowLeave(object sender, DataGridViewCellEventArgs e)
     {
-      int rowIndex = e.RowIndex;
+      // Mono raises RowLeave also when Tab moves on within the row: the row counts as left once
+      // the grid stands on another row, and the reload then no longer disturbs the grid's move.
+      BeginInvoke((MethodInvoker)delegate {
+        if (!dataGridView1.ContainsFocus || dataGridView1.CurrentCell == null || dataGridView1.CurrentCell.RowIndex != e.RowIndex)
+          RowLeft(e.RowIndex);
+      });
+    }
+    private void RowLeft(int rowIndex)
+    {
       int tn_id;
+
+      // Mono raises UserAddedRow as soon as the new row is entered, not when it is typed into: the
+      // row the user typed is one without an id that has a name.
+      RowAdded = dataGridView1.Rows[rowIndex].HeaderCell.Value == null &&
+        dataGridView1.Rows[rowIndex].Cells[0].EditedFormattedValue.ToString().Trim().Length > 0;
 
       // UserAddedRow sets RowAdded. The new row becomes a price record only when the user leaves
       // it, and it is written once.

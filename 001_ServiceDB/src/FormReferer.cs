@@ -1,8 +1,9 @@
-using System.Windows.Forms;
-
 namespace ServiceDB
 {
-    public partial class FormReferer : Form
+    public class FormReferer : FormNameList<referer>
     {
+        public FormReferer() : base("Источники информации")
+        {
+        }
     }
 }

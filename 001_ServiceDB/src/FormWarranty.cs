@@ -1,8 +1,9 @@
-using System.Windows.Forms;
-
 namespace ServiceDB
 {
-    public partial class FormWarranty : Form
+    public class FormWarranty : FormNameList<warranty>
     {
+        public FormWarranty() : base("Гарантийные сроки")
+        {
+        }
     }
 }

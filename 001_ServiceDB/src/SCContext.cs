@@ -21,6 +21,8 @@ namespace ServiceDB
         public DbSet<treestruct> Treestruct { get; set; }
         public DbSet<price> Price { get; set; }
         public DbSet<ordprices> Ordprs { get; set; }
+        public DbSet<warranty> Warranty { get; set; }
+        public DbSet<referer> Referer { get; set; }
 
         protected override void OnConfiguring(DbContextOptionsBuilder optionsBuilder)
         {
@@ -142,5 +144,26 @@ namespace ServiceDB
         public string name { get; set; }
         public int quantity { get; set; }
         public double realvalue { get; set; }
+    }
+
+    /// <summary>
+    /// An entry of a reference book that is a plain list of names (FormNameList).
+    /// </summary>
+    public interface INamed
+    {
+        int id { get; }
+        string name { get; set; }
+    }
+
+    public class warranty : INamed
+    {
+        public int id { get; set; }
+        public string name { get; set; }
+    }
+
+    public class referer : INamed
+    {
+        public int id { get; set; }
+        public string name { get; set; }
     }
 }

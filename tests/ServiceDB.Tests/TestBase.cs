@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -41,14 +42,18 @@ namespace ServiceDB.Tests
             sc.Dispose();
         }
 
+        const BindingFlags All = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly;
+
         protected static T Get<T>(object o, string name)
         {
-            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+            for (Type t = o.GetType(); ; t = t.BaseType)
+                if (t.GetField(name, All) != null) return (T)t.GetField(name, All).GetValue(o);
         }
 
         protected static object Call(object o, string name, params object[] args)
         {
-            return o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
+            for (Type t = o.GetType(); ; t = t.BaseType)
+                if (t.GetMethod(name, All) != null) return t.GetMethod(name, All).Invoke(o, args);
         }
 
         /// <summary>
@@ -69,6 +74,56 @@ namespace ServiceDB.Tests
                 }
             };
             t.Start();
+        }
+
+        protected static void Click(Control form, string button)
+        {
+            Get<Button>(form, button).PerformClick();
+        }
+
+        /// <summary>
+        /// Types text into the next dialog titled header and presses its OK.
+        /// </summary>
+        protected static void Enter(string header, string text, Action<Form> more = null)
+        {
+            Answer(header, f =>
+            {
+                f.Controls.OfType<TextBox>().First().Text = text;
+                more?.Invoke(f);
+                f.Controls.OfType<Button>().First(b => b.DialogResult == DialogResult.OK).PerformClick();
+            });
+        }
+
+        /// <summary>
+        /// Answers the next message box with this caption by OK.
+        /// </summary>
+        protected static void Confirm(string caption)
+        {
+            Answer(caption, f => f.DialogResult = DialogResult.OK);
+        }
+
+        /// <summary>
+        /// Changes a cell of the form's grid and ends the edit, as typing into it does.
+        /// </summary>
+        protected static void EditCell(Form f, int row, int col, object value)
+        {
+            Grid(f).Rows[row].Cells[col].Value = value;
+            Call(f, "dataGridView1_CellEndEdit", Grid(f), new DataGridViewCellEventArgs(col, row));
+        }
+
+        /// <summary>
+        /// A row the user typed into the grid's new row, then left. Mono's grid moves its new row
+        /// about as it is entered, so the typed row is put in place here and the leave raised.
+        /// </summary>
+        protected static void TypeNewRow(Form f, params object[] values)
+        {
+            DataGridView g = Grid(f);
+            DataTable t = (DataTable)g.DataSource;
+            t.Rows.Add(values);
+            g.DataSource = null;
+            g.DataSource = t;
+            Call(f, "dataGridView1_RowLeave", g, new DataGridViewCellEventArgs(0, t.Rows.Count - 1));
+            Application.DoEvents();
         }
 
         protected orders AddOrder(string docnr, string status, DateTime date)

@@ -1,0 +1,106 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace ServiceDB.Tests
+{
+    public class NameListTests : TestBase
+    {
+        static FormFaults OpenFaults(int type)
+        {
+            FormFaults f = new FormFaults { EditMode = Program.EditMode };
+            f.Show();
+            Get<ComboBox>(f, "comboBoxType").SelectedIndex = type;
+            return f;
+        }
+
+        [Fact]
+        public void FormFaultsAddsEditsAndDeletesForATypeAndForAny()
+        {
+            sc.DevTypes.Add(new devtypes { name = "Принтер" });
+            sc.SaveChanges();
+            using (FormFaults f = OpenFaults(0))
+                TypeNewRow(f, "Не включается");
+            using (FormFaults f = OpenFaults(1))
+                TypeNewRow(f, "Мнёт бумагу");
+            using (FormFaults f = OpenFaults(1))
+                TypeNewRow(f, "  Не печатает ");
+            Assert.Equal(new[] { "Не включается" }, sc.Faults.Where(x => x.devtypeid == -1).Select(x => x.text));
+            using (FormFaults f = OpenFaults(1))
+            {
+                EditCell(f, 0, 0, "Мнёт листы");
+                // An edit is stored by the next load, here the change of type.
+                Get<ComboBox>(f, "comboBoxType").SelectedIndex = 0;
+                Get<ComboBox>(f, "comboBoxType").SelectedIndex = 1;
+                Assert.Equal(new[] { "Мнёт листы", "Не печатает" }, sc.Faults.Where(x => x.devtypeid != -1).Select(x => x.text).OrderBy(t => t));
+
+                Grid(f).ClearSelection();
+                Grid(f).Rows[1].Cells[0].Selected = true;
+                Confirm("Удаление");
+                Click(f, "buttonDelete");
+                Assert.Equal(new[] { "Мнёт листы" }, sc.Faults.Where(x => x.devtypeid != -1).Select(x => x.text));
+            }
+        }
+
+        [Theory]
+        [InlineData(typeof(FormWarranty), typeof(warranty))]
+        [InlineData(typeof(FormReferer), typeof(referer))]
+        public void NameBooksAddEditAndDeleteNames(Type form, Type entity)
+        {
+            Func<string[]> names = () => ((IQueryable<INamed>)typeof(SCContext).GetMethod("Set").MakeGenericMethod(entity).Invoke(sc, null))
+                .Select(n => n.name).OrderBy(n => n).ToArray();
+            for (int i = 0; i < 2; i++)
+                using (Form f = (Form)Activator.CreateInstance(form))
+                {
+                    f.Show();
+                    TypeNewRow(f, i == 0 ? " 12 месяцев " : "6 месяцев");
+                }
+            using (Form f = (Form)Activator.CreateInstance(form))
+            {
+                f.Show();
+                Assert.Equal(new[] { "12 месяцев", "6 месяцев" }, names());
+                EditCell(f, 0, 0, "1 год");
+                Grid(f).ClearSelection();
+                Grid(f).Rows[1].Cells[0].Selected = true;
+                Confirm("Удаление");
+                Click(f, "buttonDelete");
+                Assert.Equal(new[] { "1 год" }, names());
+            }
+        }
+
+        [Fact]
+        public void WithoutTheRightToEditBooksChangeNothing()
+        {
+            sc.DevTypes.Add(new devtypes { name = "Принтер" });
+            sc.Warranty.Add(new warranty { name = "1 год" });
+            sc.SaveChanges();
+            Program.EditMode = false;
+            using (FormTypes f = new FormTypes())
+            {
+                f.Show();
+                Get<ListBox>(f, "listBoxDevTypes").SelectedIndex = 0;
+                foreach (string b in new[] { "buttonAdd", "buttonEdit", "buttonDelete", "buttonAddAcc" })
+                    Click(f, b);
+                Assert.Null(Application.OpenForms.Cast<Form>().FirstOrDefault(x => x is DialogTextAdd));
+            }
+            using (FormBrands f = new FormBrands())
+            {
+                f.Show();
+                Click(f, "buttonAdd");
+            }
+            using (FormWarranty f = new FormWarranty())
+            {
+                f.Show();
+                Assert.False(Grid(f).AllowUserToAddRows);
+                Grid(f).Rows[0].Cells[0].Selected = true;
+                Click(f, "buttonDelete");
+            }
+            using (FormFaults f = OpenFaults(0))
+                Assert.False(Grid(f).AllowUserToAddRows);
+            Assert.Equal(new[] { "Принтер" }, sc.DevTypes.Select(d => d.name));
+            Assert.Empty(sc.Brands);
+            Assert.Equal(1, sc.Warranty.Count());
+        }
+    }
+}
