@@ -45,12 +45,15 @@ namespace ServiceDB
         public string cliPhone { get; set; }
         public string cliAddr { get; set; }
         public string cliRemarks { get; set; }
+        public string referer { get; set; }
         public int devtypeid { get; set; }
         public int brandid { get; set; }
         public string model { get; set; }
         public string snum { get; set; }
+        public string accessories { get; set; }
         public string defect { get; set; }
         public string engineer { get; set; }
+        public string warranty { get; set; }
 
         /// <summary>
         /// The order's statuses, in the order of FormMain's filter boxes and colour settings.

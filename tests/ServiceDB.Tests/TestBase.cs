@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -17,6 +18,8 @@ namespace ServiceDB.Tests
     public abstract class TestBase : IDisposable
     {
         static bool created;
+        static List<Timer> timers = new List<Timer>();
+        static Exception answerError;
 
         protected SCContext sc;
 
@@ -38,8 +41,15 @@ namespace ServiceDB.Tests
 
         public virtual void Dispose()
         {
+            timers.ForEach(t => t.Dispose());
+            timers.Clear();
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                f.Close();
             ServiceDB.Properties.Settings.Default.Reset();
             sc.Dispose();
+            Exception ex = answerError;
+            answerError = null;
+            if (ex != null) throw new Exception("A dialog's check failed", ex);
         }
 
         const BindingFlags All = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly;
@@ -63,14 +73,23 @@ namespace ServiceDB.Tests
         protected static void Answer(string title, Action<Form> act)
         {
             Timer t = new Timer { Interval = 100 };
+            timers.Add(t);
             t.Tick += (s, e) =>
             {
                 Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Text.StartsWith(title) && x.Visible);
                 if (f != null)
                 {
                     t.Stop();
-                    t.Dispose();
-                    act(f);
+                    try
+                    {
+                        act(f);
+                    }
+                    catch (Exception ex)
+                    {
+                        // Raised again when the test ends, so the dialog's own failure is reported.
+                        answerError = answerError ?? ex;
+                        f.Close();
+                    }
                 }
             };
             t.Start();
