@@ -192,10 +192,11 @@ namespace ServiceDB
                 }
                 string val = textBoxModel.Text.Trim();
                 if (val.Length > 0) { orders = orders.Where(o => o.model.Contains(val)).OrderByDescending(o => o.docnr); }
-                val = textBoxSnum.Text.Trim();
+                // A variable of its own: the model filter's query reads val when it runs.
+                string snum_val = textBoxSnum.Text.Trim();
                 // The serial filter matches the tail only: "1234" finds "AB001234" but not
                 // "1234AB".
-                if (val.Length > 0) { orders = orders.Where(o => o.snum.EndsWith(val)).OrderByDescending(o => o.docnr); }
+                if (snum_val.Length > 0) { orders = orders.Where(o => o.snum.EndsWith(snum_val)).OrderByDescending(o => o.docnr); }
             }
             if (checkBoxContent1.Checked)
             {

@@ -152,9 +152,11 @@ namespace ServiceDB
 
         private void buttonAddService_Click(object sender, EventArgs e)
         {
-            FormPrice fp = new FormPrice { DialogMode = true, EditMode = false, Owner = this, StartPosition = FormStartPosition.CenterParent };
             selected_price_id = -1;
-            fp.ShowDialog();
+            using (FormPrice fp = new FormPrice { DialogMode = true, EditMode = false, Owner = this, StartPosition = FormStartPosition.CenterParent })
+            {
+                fp.ShowDialog();
+            }
             if (selected_price_id >= 0)
             {
                 lines.Add(new ordprices { priceID = selected_price_id, name = selected_price_name, quantity = 1, realvalue = selected_price_value });

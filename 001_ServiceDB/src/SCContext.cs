@@ -24,13 +24,18 @@ namespace ServiceDB
         public DbSet<warranty> Warranty { get; set; }
         public DbSet<referer> Referer { get; set; }
 
+        /// <summary>
+        /// Read once: under Mono, System.Web's first use (FormSettings' URL encoding) can replace
+        /// the configuration that ConfigurationManager reads afterwards.
+        /// </summary>
+        static readonly string connectionString = ConfigurationManager.ConnectionStrings["SCContext"].ConnectionString;
+
         protected override void OnConfiguring(DbContextOptionsBuilder optionsBuilder)
         {
             // The forms query the database inside a foreach over another query, while Npgsql
             // allows one open reader per connection. The retrying execution strategy makes
             // EF Core buffer each result, so those nested loops work.
-            optionsBuilder.UseNpgsql(ConfigurationManager.ConnectionStrings["SCContext"].ConnectionString,
-                o => o.EnableRetryOnFailure());
+            optionsBuilder.UseNpgsql(connectionString, o => o.EnableRetryOnFailure());
         }
     }
 

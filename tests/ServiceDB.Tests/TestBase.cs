@@ -45,6 +45,10 @@ namespace ServiceDB.Tests
             timers.Clear();
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 f.Close();
+            // Dialogs the program leaves to the finalizer are finalized now, while GDI+ still
+            // runs, not when the test domain unloads.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             ServiceDB.Properties.Settings.Default.Reset();
             sc.Dispose();
             Exception ex = answerError;
