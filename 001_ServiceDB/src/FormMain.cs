@@ -426,6 +426,7 @@ namespace ServiceDB
 
         private void выходToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            Program.LogIn();
         }
 
         private void настройкиToolStripMenuItem_Click(object sender, EventArgs e)

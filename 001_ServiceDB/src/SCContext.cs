@@ -23,6 +23,7 @@ namespace ServiceDB
         public DbSet<ordprices> Ordprs { get; set; }
         public DbSet<warranty> Warranty { get; set; }
         public DbSet<referer> Referer { get; set; }
+        public DbSet<users> Users { get; set; }
 
         /// <summary>
         /// Read once: under Mono, System.Web's first use (FormSettings' URL encoding) can replace
@@ -173,5 +174,16 @@ namespace ServiceDB
     {
         public int id { get; set; }
         public string name { get; set; }
+    }
+
+    /// <summary>
+    /// Who may log in; canEdit becomes Program.EditMode.
+    /// </summary>
+    public class users
+    {
+        public int id { get; set; }
+        public string name { get; set; }
+        public string password { get; set; }
+        public bool canEdit { get; set; }
     }
 }

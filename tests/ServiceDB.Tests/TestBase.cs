@@ -74,7 +74,7 @@ namespace ServiceDB.Tests
         /// Answers the next modal window whose title starts with title, by a WinForms timer, as a
         /// user would: act gets the window and closes it.
         /// </summary>
-        protected static void Answer(string title, Action<Form> act)
+        protected static Timer Answer(string title, Action<Form> act)
         {
             Timer t = new Timer { Interval = 100 };
             timers.Add(t);
@@ -97,6 +97,7 @@ namespace ServiceDB.Tests
                 }
             };
             t.Start();
+            return t;
         }
 
         protected static void Click(Control form, string button)
