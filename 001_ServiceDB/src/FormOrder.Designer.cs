@@ -56,6 +56,8 @@ namespace ServiceDB
             this.labelTotal = new System.Windows.Forms.Label();
             this.buttonSave = new System.Windows.Forms.Button();
             this.buttonClose = new System.Windows.Forms.Button();
+            this.buttonPrint = new System.Windows.Forms.Button();
+            this.buttonSms = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridViewServices)).BeginInit();
             this.SuspendLayout();
             // 
@@ -405,6 +407,29 @@ namespace ServiceDB
             this.buttonClose.Text = "Закрыть";
             this.buttonClose.UseVisualStyleBackColor = true;
             // 
+            // buttonPrint
+            // 
+            this.buttonPrint.Image = global::ServiceDB.Properties.Resources.Print_16x;
+            this.buttonPrint.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.buttonPrint.Location = new System.Drawing.Point(475, 445);
+            this.buttonPrint.Name = "buttonPrint";
+            this.buttonPrint.Size = new System.Drawing.Size(90, 23);
+            this.buttonPrint.TabIndex = 42;
+            this.buttonPrint.Text = "Печать";
+            this.buttonPrint.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.buttonPrint.UseVisualStyleBackColor = true;
+            this.buttonPrint.Click += new System.EventHandler(this.buttonPrint_Click);
+            // 
+            // buttonSms
+            // 
+            this.buttonSms.Location = new System.Drawing.Point(385, 445);
+            this.buttonSms.Name = "buttonSms";
+            this.buttonSms.Size = new System.Drawing.Size(85, 23);
+            this.buttonSms.TabIndex = 43;
+            this.buttonSms.Text = "SMS";
+            this.buttonSms.UseVisualStyleBackColor = true;
+            this.buttonSms.Click += new System.EventHandler(this.buttonSms_Click);
+            // 
             // FormOrder
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -450,6 +475,8 @@ namespace ServiceDB
             this.Controls.Add(this.labelTotal);
             this.Controls.Add(this.buttonSave);
             this.Controls.Add(this.buttonClose);
+            this.Controls.Add(this.buttonPrint);
+            this.Controls.Add(this.buttonSms);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.Name = "FormOrder";
@@ -501,5 +528,7 @@ namespace ServiceDB
         private System.Windows.Forms.Label labelTotal;
         private System.Windows.Forms.Button buttonSave;
         private System.Windows.Forms.Button buttonClose;
+        private System.Windows.Forms.Button buttonPrint;
+        private System.Windows.Forms.Button buttonSms;
     }
 }

@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
+using System.Text;
+using System.Web;
 using System.Windows.Forms;
 
 namespace ServiceDB
@@ -267,6 +270,56 @@ namespace ServiceDB
             {
                 Close();
             }
+        }
+
+        private void buttonPrint_Click(object sender, EventArgs e)
+        {
+            SaveOrder();
+            using (DilaogPrint fp = new DilaogPrint { o = o, Owner = this, StartPosition = FormStartPosition.CenterParent })
+            {
+                if (fp.ShowDialog() == DialogResult.OK && Properties.Settings.Default.ordCloseAfterPrint)
+                {
+                    Close();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Sends the SmsTxt message, with %Name% and %N% filled in, by the SmsQuery request, with
+        /// @Msg@ and @Num@ filled in, and shows the gateway's answer.
+        /// </summary>
+        private void buttonSms_Click(object sender, EventArgs e)
+        {
+            string query = SmsRequest(textBoxName.Text.Trim(), textBoxNr.Text.Trim(), textBoxPhone.Text.Trim());
+            if (query.Length == 0)
+            {
+                MessageBox.Show("Запрос для отправки SMS не настроен (Настройки программы, \"Телефоны и SMS\")", "SMS",
+                    MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            try
+            {
+                using (WebClient client = new WebClient())
+                {
+                    MessageBox.Show(client.DownloadString(query), "SMS", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Не удалось отправить SMS\n" + ex.Message, "SMS", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>
+        /// The request for the client's message, URL-encoded as FormSettings encodes; empty when
+        /// no request is set up.
+        /// </summary>
+        public static string SmsRequest(string name, string number, string phone)
+        {
+            string message = Properties.Settings.Default.SmsTxt.Replace("%Name%", name).Replace("%N%", number);
+            return Properties.Settings.Default.SmsQuery.Trim()
+                .Replace("@Msg@", HttpUtility.UrlEncode(message, Encoding.Default))
+                .Replace("@Num@", HttpUtility.UrlEncode(phone, Encoding.Default));
         }
     }
 }
