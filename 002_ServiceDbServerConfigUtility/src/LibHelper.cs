@@ -27,19 +27,20 @@ namespace ServiceDb.LibHelper
         }
 
         /// <summary>
-        /// True only when license is the Base64 of an ECDSA P-256 SHA-256 signature (r and s,
-        /// 32 bytes each) of deviceId under publicKey, a Base64 SubjectPublicKeyInfo. Malformed
-        /// input gives false.
+        /// True only when license is the Base64 of an ECDSA P-256 SHA-256 signature of deviceId
+        /// (r and s of 32 bytes each, as .NET's ECDsa writes it, or DER) under publicKey, a Base64
+        /// SubjectPublicKeyInfo. Malformed input gives false.
         /// </summary>
         public bool ValidateLicense(string license, string deviceId, string publicKey)
         {
             try
             {
-                ISigner signer = SignerUtilities.GetSigner("SHA-256withPLAIN-ECDSA");
+                byte[] signature = Convert.FromBase64String(license.Trim());
+                ISigner signer = SignerUtilities.GetSigner(signature.Length == 64 ? "SHA-256withPLAIN-ECDSA" : "SHA-256withECDSA");
                 signer.Init(false, PublicKeyFactory.CreateKey(Convert.FromBase64String(publicKey)));
                 byte[] data = Encoding.UTF8.GetBytes(deviceId);
                 signer.BlockUpdate(data, 0, data.Length);
-                return signer.VerifySignature(Convert.FromBase64String(license.Trim()));
+                return signer.VerifySignature(signature);
             }
             catch (Exception)
             {
