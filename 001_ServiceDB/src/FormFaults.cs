@@ -103,10 +103,17 @@ namespace ServiceDB
 
         private void dataGridView1_RowLeave(object sender, DataGridViewCellEventArgs e)
         {
-            int row = e.RowIndex;
+            // Mono raises RowLeave also while it rebuilds the rows, before their ids are set, and
+            // rebuilding them inside RowLeave breaks its own move: the row is looked at once the
+            // grid is done.
+            BeginInvoke((MethodInvoker)delegate { RowLeft(e.RowIndex); });
+        }
+
+        private void RowLeft(int row)
+        {
             // Mono raises UserAddedRow as soon as the new row is entered, not when it is typed
             // into: the row the user typed is one without an id that has a text.
-            RowAdded = dataGridView1.Rows[row].HeaderCell.Value == null &&
+            RowAdded = row < dataGridView1.Rows.Count && dataGridView1.Rows[row].HeaderCell.Value == null &&
                 dataGridView1.Rows[row].Cells[0].EditedFormattedValue.ToString().Trim().Length > 0;
             if (RowAdded)
             {
@@ -120,9 +127,6 @@ namespace ServiceDB
                 sc.Faults.Add(f);
                 sc.SaveChanges();
 
-                // The reload waits until the grid has left the row: rebuilding the rows inside
-                // RowLeave breaks the grid's own move under Mono.
-                BeginInvoke((MethodInvoker)delegate {
                 LoadTable(current_dtype_id);
                 // Restores the cursor to the same row index after the reload; any failure is
                 // ignored.
@@ -133,7 +137,6 @@ namespace ServiceDB
                 catch
                 {
                 }
-                });
                 RowAdded = false;
             }
         }

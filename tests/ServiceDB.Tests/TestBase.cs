@@ -143,9 +143,12 @@ namespace ServiceDB.Tests
         {
             DataGridView g = Grid(f);
             DataTable t = (DataTable)g.DataSource;
+            object[] ids = g.Rows.Cast<DataGridViewRow>().Select(r => r.HeaderCell.Value).ToArray();
             t.Rows.Add(values);
             g.DataSource = null;
             g.DataSource = t;
+            for (int i = 0; i < ids.Length; i++)
+                g.Rows[i].HeaderCell.Value = ids[i];
             Call(f, "dataGridView1_RowLeave", g, new DataGridViewCellEventArgs(0, t.Rows.Count - 1));
             Application.DoEvents();
         }
