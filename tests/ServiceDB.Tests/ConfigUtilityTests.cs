@@ -51,6 +51,8 @@ namespace ServiceDB.Tests
 
         UtilityForm Start(int lines)
         {
+            // As under Application.Run: the window's awaits continue on its own message loop.
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             UtilityForm fm = new UtilityForm();
             fm.Show();
             WaitFor(() => Get<TextBox>(fm, "textBoxMessage").Lines.Length > lines);
