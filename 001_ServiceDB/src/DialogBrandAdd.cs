@@ -75,7 +75,7 @@ namespace ServiceDB
         private void buttonOk_Click(object sender, EventArgs e)
         {
             FormBrands fb = (FormBrands)Owner;
-            fb.userinput = multiline ? textBoxName.Lines : new string[] { textBoxName.Text };
+            fb.userinput = (multiline ? textBoxName.Lines : new string[] { textBoxName.Text }).Select(l => l.Trim()).ToArray();
             fb.isStrictType = checkBoxStrict.Checked;
             fb.types = checkedListBoxTypes.CheckedIndices.Cast<int>().Select(i => types_ids[i]).ToArray();
         }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -16,7 +15,6 @@ namespace ServiceDB
     public class FormNameList<T> : Form where T : class, INamed, new()
     {
         SCContext sc = Program.sc;
-        DataSet ds = new DataSet();
 
         DataGridView dataGridView1 = new DataGridView { Dock = DockStyle.Fill, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
         Button buttonDelete = new Button { Text = "Удалить", Image = Properties.Resources.delete16red, ImageAlign = ContentAlignment.MiddleLeft,
@@ -40,8 +38,7 @@ namespace ServiceDB
 
         private void FormNameList_Load(object sender, EventArgs e)
         {
-            ds.Tables.Add();
-            ds.Tables[0].Columns.Add("Наименование");
+            dataGridView1.Columns.Add("name", "Наименование");
             dataGridView1.AllowUserToAddRows = Program.EditMode;
             dataGridView1.EditMode = Program.EditMode ? DataGridViewEditMode.EditOnKeystrokeOrF2 : DataGridViewEditMode.EditProgrammatically;
             LoadTable();
@@ -50,31 +47,36 @@ namespace ServiceDB
         private void LoadTable()
         {
             sc.SaveChanges();
-            ds.Tables[0].Rows.Clear();
-            List<int> ids = new List<int>();
-            foreach (T item in sc.Set<T>().OrderBy(i => i.name))
-            {
-                ds.Tables[0].Rows.Add(item.name);
-                ids.Add(item.id);
-            }
-            dataGridView1.DataSource = ds.Tables[0];
+            // The grid holds its own rows: with a DataTable behind it, Mono's grid drops the row
+            // just typed when it moves on to the next new row, and the program ends.
+            dataGridView1.Rows.Clear();
             // The row header holds the id as text (Mono's header cells take only strings); the
             // new-row line has none.
-            for (int i = 0; i < ids.Count; i++)
+            foreach (T item in sc.Set<T>().OrderBy(i => i.name))
             {
-                dataGridView1.Rows[i].HeaderCell.Value = ids[i].ToString();
+                dataGridView1.Rows[dataGridView1.Rows.Add(item.name)].HeaderCell.Value = item.id.ToString();
             }
         }
 
         private void dataGridView1_RowLeave(object sender, DataGridViewCellEventArgs e)
         {
+            // Reloading inside RowLeave breaks the grid's own move under Mono: the row is looked
+            // at once the grid is done.
+            BeginInvoke((MethodInvoker)delegate { RowLeft(e.RowIndex); });
+        }
+
+        private void RowLeft(int row)
+        {
             // A row without an id that has a name is one the user typed into the new row.
-            string name = dataGridView1.Rows[e.RowIndex].Cells[0].EditedFormattedValue.ToString().Trim();
-            if (dataGridView1.Rows[e.RowIndex].HeaderCell.Value == null && name.Length > 0)
+            if (row >= dataGridView1.Rows.Count || dataGridView1.Rows[row].HeaderCell.Value != null) return;
+            string name = dataGridView1.Rows[row].Cells[0].EditedFormattedValue.ToString().Trim();
+            if (name.Length > 0)
             {
                 sc.Set<T>().Add(new T { name = name });
-                // Reloading inside RowLeave breaks the grid's own move under Mono.
-                BeginInvoke((MethodInvoker)LoadTable);
+                LoadTable();
+                // The reload leaves the cursor on the first row: it goes back to the new row,
+                // where the grid's move had taken it.
+                dataGridView1.CurrentCell = dataGridView1.Rows[dataGridView1.NewRowIndex].Cells[0];
             }
         }
 

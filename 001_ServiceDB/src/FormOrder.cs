@@ -233,7 +233,7 @@ namespace ServiceDB
                 CopyMode = false;
             }
             o.docnr = textBoxNr.Text.Trim();
-            o.date = dateTimePickerDate.Value;
+            o.date = dateTimePickerDate.Value.Date;
             o.status = comboBoxStatus.Text;
             o.isRepeat = checkBoxRepeat.Checked;
             o.cliName = textBoxName.Text.Trim();
@@ -286,10 +286,16 @@ namespace ServiceDB
 
         /// <summary>
         /// Sends the SmsTxt message, with %Name% and %N% filled in, by the SmsQuery request, with
-        /// @Msg@ and @Num@ filled in, and shows the gateway's answer.
+        /// @Msg@ and @Num@ filled in, and shows the gateway's answer. Without a phone number nothing
+        /// is sent.
         /// </summary>
         private void buttonSms_Click(object sender, EventArgs e)
         {
+            if (textBoxPhone.Text.Trim().Length == 0)
+            {
+                MessageBox.Show("Не указан номер телефона клиента", "SMS", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             string query = SmsRequest(textBoxName.Text.Trim(), textBoxNr.Text.Trim(), textBoxPhone.Text.Trim());
             if (query.Length == 0)
             {

@@ -54,18 +54,28 @@ namespace ServiceDB.Tests
                 using (Form f = (Form)Activator.CreateInstance(form))
                 {
                     f.Show();
-                    TypeNewRow(f, i == 0 ? " 12 месяцев " : "6 месяцев");
+                    ClickRow(f, Grid(f).NewRowIndex);
+                    TypeInGrid(f, i == 0 ? " 12 месяцев " : "6 месяцев");
+                    GridKey(f, Keys.Enter);
                 }
             using (Form f = (Form)Activator.CreateInstance(form))
             {
                 f.Show();
-                Assert.Equal(new[] { "12 месяцев", "6 месяцев" }, names());
-                EditCell(f, 0, 0, "1 год");
+                // Names typed one after another, each closed by Enter, are stored once each.
+                ClickRow(f, Grid(f).NewRowIndex);
+                foreach (string name in new[] { "14 дней", "1 год", "2 года" })
+                {
+                    TypeInGrid(f, name);
+                    GridKey(f, Keys.Enter);
+                }
+                Assert.Equal(new[] { "1 год", "12 месяцев", "14 дней", "2 года", "6 месяцев" }, names());
+                Assert.Equal(5, Grid(f).Rows.Cast<DataGridViewRow>().Count(r => r.HeaderCell.Value != null));
+                EditCell(f, 0, 0, "3 года");
                 Grid(f).ClearSelection();
                 Grid(f).Rows[1].Cells[0].Selected = true;
                 Confirm("Удаление");
                 Click(f, "buttonDelete");
-                Assert.Equal(new[] { "1 год" }, names());
+                Assert.Equal(new[] { "14 дней", "2 года", "3 года", "6 месяцев" }, names());
             }
         }
 

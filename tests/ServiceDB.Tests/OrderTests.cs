@@ -61,6 +61,8 @@ namespace ServiceDB.Tests
                     Select(f, "comboBoxBrand", "HP");
                     Get<CheckedListBox>(f, "checkedListBoxAcc").SetItemChecked(0, true);
                 });
+                Get<CheckBox>(fm, "checkBoxDateFilter").Checked = true;
+                Click(fm, "buttonApply");
                 DataGridViewRow row = Grid(fm).Rows[0];
                 Assert.Equal(new object[] { "100", "Принят", "Иванов", "Принтер", "HP" }, new[] { 0, 3, 4, 7, 8 }.Select(i => row.Cells[i].Value));
                 Assert.Equal("Кабель", sc.Orders.Single().accessories);

@@ -98,6 +98,14 @@ namespace ServiceDB.Tests
                     Assert.False(received.IsCompleted);
 
                     Properties.Settings.Default.SmsQuery = "http://localhost:" + port + "/send?to=@Num@&text=@Msg@";
+                    Get<TextBox>(f, "textBoxPhone").Text = " ";
+                    warned = false;
+                    Answer("SMS", m => { warned = true; m.Close(); });
+                    Click(f, "buttonSms");
+                    Assert.True(warned);
+                    Assert.False(received.Wait(500));
+
+                    Get<TextBox>(f, "textBoxPhone").Text = "+79123456789";
                     Answer("SMS", m => m.Close());
                     Click(f, "buttonSms");
                     Assert.True(received.Wait(5000));

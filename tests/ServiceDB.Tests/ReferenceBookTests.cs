@@ -70,7 +70,7 @@ namespace ServiceDB.Tests
                 f.Show();
                 BrandDialog("Добавить производителя", "HP", true, new[] { "Принтер" });
                 Click(f, "buttonAdd");
-                BrandDialog("Добавить производителя", "Canon", true, new string[0]);
+                BrandDialog("Добавить производителя", "  Canon  \r\n   ", true, new string[0]);
                 Click(f, "buttonAdd");
                 brands hp = sc.Brands.Single(b => b.name == "HP");
                 Assert.True(hp.isStrictType);

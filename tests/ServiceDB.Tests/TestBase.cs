@@ -153,6 +153,40 @@ namespace ServiceDB.Tests
             Application.DoEvents();
         }
 
+        /// <summary>
+        /// Clicks the first cell of a row of the form's grid, as the mouse does.
+        /// </summary>
+        protected static void ClickRow(Form f, int row)
+        {
+            DataGridView g = Grid(f);
+            System.Drawing.Rectangle r = g.GetCellDisplayRectangle(0, row, false);
+            foreach (string e in new[] { "OnMouseDown", "OnMouseUp" })
+                typeof(DataGridView).GetMethod(e, All & ~BindingFlags.Public).Invoke(g, new object[] { new MouseEventArgs(MouseButtons.Left, 1, r.X + 5, r.Y + 5, 0) });
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Types text into the current cell of the form's grid: a keystroke starts the edit where
+        /// the grid allows it, as in Mono's grid, and the text fills its editor.
+        /// </summary>
+        protected static void TypeInGrid(Form f, string text)
+        {
+            DataGridView g = Grid(f);
+            object[] key = { Message.Create(g.Handle, 0x100, (IntPtr)Keys.A, IntPtr.Zero) };
+            typeof(DataGridView).GetMethod("ProcessKeyEventArgs", All & ~BindingFlags.Public).Invoke(g, key);
+            if (g.EditingControl != null)
+                g.EditingControl.Text = text;
+        }
+
+        /// <summary>
+        /// Presses a key in the form's grid, as the keyboard hands it to the grid.
+        /// </summary>
+        protected static void GridKey(Form f, Keys key)
+        {
+            typeof(DataGridView).GetMethod("ProcessDataGridViewKey", All & ~BindingFlags.Public).Invoke(Grid(f), new object[] { new KeyEventArgs(key) });
+            Application.DoEvents();
+        }
+
         protected orders AddOrder(string docnr, string status, DateTime date)
         {
             orders o = new orders { docnr = docnr, status = status, date = date, cliName = "Клиент " + docnr,
