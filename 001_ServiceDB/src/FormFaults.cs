@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Windows.Forms;
 using System.Linq;
 
@@ -9,7 +8,6 @@ namespace ServiceDB
     public partial class FormFaults : Form
     {
         SCContext sc = Program.sc;
-        DataSet ds = new DataSet();
         /// <summary>
         /// Parallel to comboBoxType items. Entry 0 is the first item with id -1, so faults stored
         /// with devtypeid -1 are listed under it.
@@ -26,11 +24,9 @@ namespace ServiceDB
 
         private void FormFaults_Load(object sender, EventArgs e)
         {
-            // The table must exist before SelectedIndex is set below, because that raises
+            // The column must exist before SelectedIndex is set below, because that raises
             // SelectedIndexChanged and runs LoadTable.
-            ds.Tables.Clear();
-            ds.Tables.Add();
-            ds.Tables[0].Columns.Add("Наименование");
+            dataGridView1.Columns.Add("text", "Наименование");
 
             comboBoxType.Items.Add("любой");
             dtypes_ids.Add(-1);
@@ -54,6 +50,8 @@ namespace ServiceDB
             else
             {
                 dataGridView1.EditMode = DataGridViewEditMode.EditProgrammatically;
+                // Mono's grid starts an edit on a keystroke whatever EditMode says.
+                dataGridView1.ReadOnly = true;
                 dataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             }
         }
@@ -71,7 +69,9 @@ namespace ServiceDB
         private void LoadTable(int id)
         {
             sc.SaveChanges();
-            ds.Tables[0].Rows.Clear();
+            // The grid holds its own rows: with a DataTable behind it, Mono's grid drops the row
+            // just typed when it moves on to the next new row, and the program ends.
+            dataGridView1.Rows.Clear();
             
             var query = sc.Faults.Where(f => f.devtypeid == id)
                 .OrderBy(f => f.text);
@@ -80,11 +80,9 @@ namespace ServiceDB
 
             foreach (faults f in query)
             {
-                ds.Tables[0].Rows.Add(f.text);
+                dataGridView1.Rows.Add(f.text);
                 ids.Add(f.id);
             }
-
-            dataGridView1.DataSource = ds.Tables[0];
 
             for(int i=0; i<ids.Count; i++)
             {
@@ -128,11 +126,11 @@ namespace ServiceDB
                 sc.SaveChanges();
 
                 LoadTable(current_dtype_id);
-                // Restores the cursor to the same row index after the reload; any failure is
-                // ignored.
+                // Puts the cursor back on the new row, where the grid's move had taken it, after
+                // the reload; any failure is ignored.
                 try
                 {
-                    dataGridView1.CurrentCell = dataGridView1.Rows[row].Cells[0];
+                    dataGridView1.CurrentCell = dataGridView1.Rows[dataGridView1.NewRowIndex].Cells[0];
                 }
                 catch
                 {

@@ -41,6 +41,8 @@ namespace ServiceDB
             dataGridView1.Columns.Add("name", "Наименование");
             dataGridView1.AllowUserToAddRows = Program.EditMode;
             dataGridView1.EditMode = Program.EditMode ? DataGridViewEditMode.EditOnKeystrokeOrF2 : DataGridViewEditMode.EditProgrammatically;
+            // Mono's grid starts an edit on a keystroke whatever EditMode says.
+            dataGridView1.ReadOnly = !Program.EditMode;
             LoadTable();
         }
 

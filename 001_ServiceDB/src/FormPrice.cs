@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -15,8 +14,6 @@ namespace ServiceDB
     /// commits every change pending on it.
     /// </summary>
     SCContext sc = Program.sc;
-
-    DataSet ds = new DataSet();
 
     public Boolean DialogMode = false;
 
@@ -55,6 +52,8 @@ namespace ServiceDB
       else
       {
         dataGridView1.EditMode = DataGridViewEditMode.EditProgrammatically;
+        // Mono's grid starts an edit on a keystroke whatever EditMode says.
+        dataGridView1.ReadOnly = true;
         dataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
       }
 
@@ -209,7 +208,8 @@ namespace ServiceDB
       {
         // Clearing the selection here makes the next Add create a top-level category.
         treeView1.SelectedNode = null;
-        dataGridView1.DataSource = null;
+        dataGridView1.CancelEdit();
+        dataGridView1.Columns.Clear();
       }
     }
     //DragDrop
@@ -312,19 +312,20 @@ namespace ServiceDB
       }
       else
       {
-        dataGridView1.DataSource = null;
+        dataGridView1.CancelEdit();
+        dataGridView1.Columns.Clear();
       }
     }
     //---------Тaблица цен-----------------------------
     void MakeColumns()
     {
-      ds.Tables.Clear();
-      ds.Tables.Add();
-      ds.Tables[0].Columns.Add("Наименование");
-      ds.Tables[0].Columns.Add("Цена");
+      // The grid holds its own rows: with a DataTable behind it, Mono's grid drops the row just
+      // typed when it moves on to the next new row, and the program ends.
+      dataGridView1.Columns.Add("name", "Наименование");
+      dataGridView1.Columns.Add("price", "Цена");
       // A Double column makes the grid parse input as numbers. Bad input raises DataError, which
       // resets the cell to 0 or to an empty name.
-      ds.Tables[0].Columns[1].DataType = Type.GetType("System.Double");
+      dataGridView1.Columns[1].ValueType = Type.GetType("System.Double");
 
     }
     void LoadTable(int parent_id)
@@ -333,7 +334,9 @@ namespace ServiceDB
       sc.SaveChanges();
       current_id = parent_id;
 
-      ds.Tables[0].Rows.Clear();
+      if (dataGridView1.Columns.Count == 0)
+        MakeColumns();
+      dataGridView1.Rows.Clear();
 
       List<int> id_list = new List<int>();
 
@@ -341,11 +344,9 @@ namespace ServiceDB
       {
         // The row header is given the price id. Rows are added in the same order as id_list, so
         // index i matches the id.
-        ds.Tables[0].Rows.Add(p.datarow);
+        dataGridView1.Rows.Add(p.datarow);
         id_list.Add(p.id);
       }
-
-      dataGridView1.DataSource = ds.Tables[0];
 
       for (int i = 0; i < id_list.Count; i++)
       {
@@ -409,11 +410,11 @@ namespace ServiceDB
 
           LoadTable(tn_id);
           
-          // After the reload the rows are ordered by name, so rowIndex may point past the end. The
-          // exception from that case is ignored.
+          // After the reload the cursor goes back to the new row, where the grid's move had taken
+          // it; any exception is ignored.
           try
           {
-            dataGridView1.CurrentCell = dataGridView1.Rows[rowIndex].Cells[0];
+            dataGridView1.CurrentCell = dataGridView1.Rows[dataGridView1.NewRowIndex].Cells[0];
           }
           catch
           {
@@ -644,9 +645,10 @@ namespace ServiceDB
     //--------------
     private void FormPrice_Resize(object sender, EventArgs e)
     {
-      // Leaves 81 pixels of form height for the buttons below the tree and the grid.
-      treeView1.Height = Height - 81;
-      dataGridView1.Height = Height - 81;
+      // The tree and the grid end 6 pixels above the buttons below them, which are anchored to
+      // the bottom, as the designer lays them out.
+      treeView1.Height = buttonAdd.Top - 6;
+      dataGridView1.Height = buttonTableDel.Top - 6;
     }
   }
 }

@@ -26,6 +26,20 @@ namespace ServiceDB.Tests
         }
 
         [Fact]
+        public void FormPriceButtonsStayBelowTheTreeAndTheGrid()
+        {
+            using (FormPrice f = new FormPrice())
+            {
+                f.Show();
+                for (int i = 0; i < 2; i++, f.Height -= 100)
+                {
+                    Assert.True(Get<TreeView>(f, "treeView1").Bottom <= Get<Button>(f, "buttonAdd").Top);
+                    Assert.True(Grid(f).Bottom <= Get<Button>(f, "buttonTableDel").Top);
+                }
+            }
+        }
+
+        [Fact]
         public void FormPriceKeepsCategoriesAndPrices()
         {
             using (FormPrice f = new FormPrice { EditMode = Program.EditMode })
@@ -45,24 +59,34 @@ namespace ServiceDB.Tests
                 int repair = sc.Treestruct.Single(t => t.name == "Ремонт техники").id;
                 Assert.Equal(new[] { "Заправка", "Принтеры" }, sc.Treestruct.Where(t => t.parentID == repair && !t.isUpperNode).Select(t => t.name).OrderBy(n => n));
 
+                int printers = int.Parse(Node(tree, "Принтеры").Name);
+                sc.Price.AddRange(new price { name = "Замена вала", value = 100, parentID = printers }, new price { name = "Смазка", value = 80, parentID = printers });
+                sc.SaveChanges();
                 tree.SelectedNode = Node(tree, "Принтеры");
-                TypeNewRow(f, "Чистка", 12.3456);
-                sc.Price.Add(new price { name = "Замена вала", value = 100, parentID = int.Parse(Node(tree, "Принтеры").Name) });
-                tree.SelectedNode = null;
-                tree.SelectedNode = Node(tree, "Принтеры");
+                ClickRow(f, Grid(f).NewRowIndex);
+                TypeInGrid(f, "Чистка");
+                GridKey(f, Keys.Tab);
+                TypeInGrid(f, "12.3456");
+                GridKey(f, Keys.Enter);
+                // F2 starts the edit in the next new row as well as a keystroke does.
+                GridKey(f, Keys.F2);
+                Grid(f).EditingControl.Text = "Диагностика";
+                GridKey(f, Keys.Enter);
+                Assert.Equal(0, sc.Price.Single(p => p.name == "Диагностика").value);
                 price clean = sc.Price.Single(p => p.name == "Чистка");
                 Assert.Equal(12.35, clean.value);
-                EditCell(f, 1, 1, 7.126);
+                EditCell(f, 3, 1, 7.126);
                 Assert.Equal(7.13, clean.value);
 
                 Drop(f, clean, Node(tree, "Заправка"));
                 Assert.Equal(sc.Treestruct.Single(t => t.name == "Заправка").id, clean.parentID);
                 tree.SelectedNode = null;
                 tree.SelectedNode = Node(tree, "Принтеры");
-                Grid(f).Rows[0].Cells[0].Selected = true;
+                Grid(f).ClearSelection();
+                Grid(f).Rows[1].Cells[0].Selected = true;
                 Confirm("Удаление записи нельзя отменить");
                 Click(f, "buttonTableDel");
-                Assert.Equal(new[] { "Чистка" }, sc.Price.Select(p => p.name));
+                Assert.Equal(new[] { "Диагностика", "Смазка", "Чистка" }, sc.Price.Select(p => p.name).OrderBy(n => n));
 
                 tree.SelectedNode = Node(tree, "Ремонт техники");
                 Confirm("Удаление записи нельзя отменить");

@@ -19,14 +19,21 @@ namespace ServiceDB.Tests
         public void FormFaultsAddsEditsAndDeletesForATypeAndForAny()
         {
             sc.DevTypes.Add(new devtypes { name = "Принтер" });
+            sc.Faults.AddRange(new faults { devtypeid = -1, text = "Не включается" }, new faults { devtypeid = -1, text = "Шумит" });
             sc.SaveChanges();
-            using (FormFaults f = OpenFaults(0))
-                TypeNewRow(f, "Не включается");
-            using (FormFaults f = OpenFaults(1))
-                TypeNewRow(f, "Мнёт бумагу");
-            using (FormFaults f = OpenFaults(1))
-                TypeNewRow(f, "  Не печатает ");
-            Assert.Equal(new[] { "Не включается" }, sc.Faults.Where(x => x.devtypeid == -1).Select(x => x.text));
+            // A type with no faults takes the first ones typed one after another, and "any" takes
+            // one more after its two.
+            foreach (var typed in new[] { new { type = 1, texts = new[] { "Мнёт бумагу", "  Не печатает " } }, new { type = 0, texts = new[] { "Гудит" } } })
+                using (FormFaults f = OpenFaults(typed.type))
+                {
+                    ClickRow(f, Grid(f).NewRowIndex);
+                    foreach (string text in typed.texts)
+                    {
+                        TypeInGrid(f, text);
+                        GridKey(f, Keys.Enter);
+                    }
+                }
+            Assert.Equal(new[] { "Гудит", "Не включается", "Шумит" }, sc.Faults.Where(x => x.devtypeid == -1).Select(x => x.text).OrderBy(t => t));
             using (FormFaults f = OpenFaults(1))
             {
                 EditCell(f, 0, 0, "Мнёт листы");
@@ -84,6 +91,10 @@ namespace ServiceDB.Tests
         {
             sc.DevTypes.Add(new devtypes { name = "Принтер" });
             sc.Warranty.Add(new warranty { name = "1 год" });
+            sc.Faults.Add(new faults { devtypeid = -1, text = "Шумит" });
+            sc.Treestruct.Add(new treestruct { name = "Ремонт", isUpperNode = true, parentID = -1 });
+            sc.SaveChanges();
+            sc.Price.Add(new price { name = "Чистка", value = 150, parentID = sc.Treestruct.Single().id });
             sc.SaveChanges();
             Program.EditMode = false;
             using (FormTypes f = new FormTypes())
@@ -106,11 +117,27 @@ namespace ServiceDB.Tests
                 Grid(f).Rows[0].Cells[0].Selected = true;
                 Click(f, "buttonDelete");
             }
+            // Typing into the grids' cells changes nothing.
             using (FormFaults f = OpenFaults(0))
+            {
                 Assert.False(Grid(f).AllowUserToAddRows);
+                ClickRow(f, 0);
+                TypeInGrid(f, "X");
+                GridKey(f, Keys.Enter);
+            }
+            using (FormPrice f = new FormPrice { EditMode = Program.EditMode })
+            {
+                f.Show();
+                Get<TreeView>(f, "treeView1").SelectedNode = Get<TreeView>(f, "treeView1").Nodes[0];
+                Grid(f).CurrentCell = Grid(f).Rows[0].Cells[1];
+                TypeInGrid(f, "9991");
+                GridKey(f, Keys.Enter);
+            }
             Assert.Equal(new[] { "Принтер" }, sc.DevTypes.Select(d => d.name));
             Assert.Empty(sc.Brands);
             Assert.Equal(1, sc.Warranty.Count());
+            Assert.Equal("Шумит", sc.Faults.Single().text);
+            Assert.Equal(150, sc.Price.Single().value);
         }
     }
 }

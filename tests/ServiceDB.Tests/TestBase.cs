@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -133,24 +132,6 @@ namespace ServiceDB.Tests
         {
             Grid(f).Rows[row].Cells[col].Value = value;
             Call(f, "dataGridView1_CellEndEdit", Grid(f), new DataGridViewCellEventArgs(col, row));
-        }
-
-        /// <summary>
-        /// A row the user typed into the grid's new row, then left. Mono's grid moves its new row
-        /// about as it is entered, so the typed row is put in place here and the leave raised.
-        /// </summary>
-        protected static void TypeNewRow(Form f, params object[] values)
-        {
-            DataGridView g = Grid(f);
-            DataTable t = (DataTable)g.DataSource;
-            object[] ids = g.Rows.Cast<DataGridViewRow>().Select(r => r.HeaderCell.Value).ToArray();
-            t.Rows.Add(values);
-            g.DataSource = null;
-            g.DataSource = t;
-            for (int i = 0; i < ids.Length; i++)
-                g.Rows[i].HeaderCell.Value = ids[i];
-            Call(f, "dataGridView1_RowLeave", g, new DataGridViewCellEventArgs(0, t.Rows.Count - 1));
-            Application.DoEvents();
         }
 
         /// <summary>
