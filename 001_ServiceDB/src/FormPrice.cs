@@ -57,8 +57,6 @@ namespace ServiceDB
         dataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
       }
 
-      MakeColumns();
-
       LoadUpperNodes();
     }
     //---------TreeView part---------------------------
@@ -334,6 +332,7 @@ namespace ServiceDB
       sc.SaveChanges();
       current_id = parent_id;
 
+      // The columns are made with the first table shown, and again after they were cleared.
       if (dataGridView1.Columns.Count == 0)
         MakeColumns();
       dataGridView1.Rows.Clear();

@@ -45,6 +45,8 @@ namespace ServiceDB.Tests
             using (FormPrice f = new FormPrice { EditMode = Program.EditMode })
             {
                 f.Show();
+                // No price can be typed before a category is chosen.
+                Assert.Equal(0, Grid(f).ColumnCount);
                 TreeView tree = Get<TreeView>(f, "treeView1");
                 Click(f, "buttonAdd");
                 Label(f, tree.Nodes[0], "Ремонт");
