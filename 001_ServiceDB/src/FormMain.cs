@@ -795,7 +795,11 @@ namespace ServiceDB
                     {
                         // The raw cell value is written, so dates come out in the current
                         // culture's full date-time form, not dd.MM.yyyy.
-                        line = line + row.Cells[i].Value.ToString() + ";";
+                        // A value holding the separator, a quote or a line break is quoted, its
+                        // quotes doubled, so it stays one column.
+                        string value = row.Cells[i].Value.ToString();
+                        if (value.IndexOfAny(new[] { ';', '"', '\r', '\n' }) >= 0) value = "\"" + value.Replace("\"", "\"\"") + "\"";
+                        line = line + value + ";";
                     }
                     line = line + orderSum.ToString() + ";";
                     sb.AppendLine(line);

@@ -235,7 +235,10 @@ namespace ServiceDB
 
             if (targetNode != null)
             {
-              if (!dragNode.Equals(targetNode))
+              // A category can't move onto itself or under one of its own subcategories.
+              TreeNode up = targetNode;
+              while (up != null && !up.Equals(dragNode)) up = up.Parent;
+              if (up == null)
               {
                 int drag_id = Convert.ToInt32(dragNode.Name);
                 int target_id = Convert.ToInt32(targetNode.Name);

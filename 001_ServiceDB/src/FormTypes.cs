@@ -160,7 +160,8 @@ namespace ServiceDB
                     }
                 }
             }
-
+            // A cancelled or empty rename leaves no row for a later reload to reselect.
+            selected_index = -1;
         }
 
         private void EditAccName(int index)

@@ -188,6 +188,7 @@ namespace ServiceDB.Tests
         {
             orders o = AddOrder("1", "Принят", DateTime.Today);
             AddOrder("2", "Выдан", DateTime.Today);
+            o.defect = "не включается; шумит";
             sc.Ordprs.AddRange(new ordprices { orderID = o.id, quantity = 2, realvalue = 150 }, new ordprices { orderID = o.id, quantity = 1, realvalue = 500 });
             sc.SaveChanges();
             string csv = Path.GetTempFileName();
@@ -201,7 +202,7 @@ namespace ServiceDB.Tests
             Assert.Equal(2, lines.Length);
             Assert.StartsWith("1;", lines[1]);
             Assert.DoesNotContain("Клиент", lines[1]);
-            Assert.EndsWith(";Принят;;;;;;;800;", lines[1]);
+            Assert.EndsWith(";Принят;;;;;\"не включается; шумит\";;800;", lines[1]);
         }
 
         [Fact]

@@ -60,6 +60,9 @@ namespace ServiceDB.Tests
                 Drop(f, Node(tree, "Заправка"), Node(tree, "Ремонт техники"));
                 int repair = sc.Treestruct.Single(t => t.name == "Ремонт техники").id;
                 Assert.Equal(new[] { "Заправка", "Принтеры" }, sc.Treestruct.Where(t => t.parentID == repair && !t.isUpperNode).Select(t => t.name).OrderBy(n => n));
+                // A category dropped under its own subcategory stays where it was.
+                Drop(f, Node(tree, "Ремонт техники"), Node(tree, "Принтеры"));
+                Assert.True(sc.Treestruct.Find(repair).isUpperNode);
 
                 int printers = int.Parse(Node(tree, "Принтеры").Name);
                 sc.Price.AddRange(new price { name = "Замена вала", value = 100, parentID = printers }, new price { name = "Смазка", value = 80, parentID = printers });
