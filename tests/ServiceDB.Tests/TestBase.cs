@@ -142,7 +142,7 @@ namespace ServiceDB.Tests
             DataGridView g = Grid(f);
             System.Drawing.Rectangle r = g.GetCellDisplayRectangle(0, row, false);
             foreach (string e in new[] { "OnMouseDown", "OnMouseUp" })
-                typeof(DataGridView).GetMethod(e, All & ~BindingFlags.Public).Invoke(g, new object[] { new MouseEventArgs(MouseButtons.Left, 1, r.X + 5, r.Y + 5, 0) });
+                Call(g, e, new MouseEventArgs(MouseButtons.Left, 1, r.X + 5, r.Y + 5, 0));
             Application.DoEvents();
         }
 
@@ -153,8 +153,7 @@ namespace ServiceDB.Tests
         protected static void TypeInGrid(Form f, string text)
         {
             DataGridView g = Grid(f);
-            object[] key = { Message.Create(g.Handle, 0x100, (IntPtr)Keys.A, IntPtr.Zero) };
-            typeof(DataGridView).GetMethod("ProcessKeyEventArgs", All & ~BindingFlags.Public).Invoke(g, key);
+            Call(g, "ProcessKeyEventArgs", Message.Create(g.Handle, 0x100, (IntPtr)Keys.A, IntPtr.Zero));
             if (g.EditingControl != null)
                 g.EditingControl.Text = text;
         }
@@ -164,7 +163,7 @@ namespace ServiceDB.Tests
         /// </summary>
         protected static void GridKey(Form f, Keys key)
         {
-            typeof(DataGridView).GetMethod("ProcessDataGridViewKey", All & ~BindingFlags.Public).Invoke(Grid(f), new object[] { new KeyEventArgs(key) });
+            Call(Grid(f), "ProcessDataGridViewKey", new KeyEventArgs(key));
             Application.DoEvents();
         }
 
