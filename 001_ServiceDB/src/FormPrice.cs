@@ -383,7 +383,7 @@ namespace ServiceDB
       RowAdded = dataGridView1.Rows[rowIndex].HeaderCell.Value == null &&
         dataGridView1.Rows[rowIndex].Cells[0].EditedFormattedValue.ToString().Trim().Length > 0;
 
-      // UserAddedRow sets RowAdded. The new row becomes a price record only when the user leaves
+      // RowAdded marks that row. The new row becomes a price record only when the user leaves
       // it, and it is written once.
       if (RowAdded)
          if (int.TryParse(treeView1.SelectedNode.Name, out tn_id))
