@@ -117,7 +117,7 @@ namespace ServiceDB
             {
                 // Cleared before the save and reload so a RowLeave raised during the rebind does
                 // not insert the row again.
-                RowAdded = !RowAdded;
+                RowAdded = false;
                 faults f = new faults();
                 f.devtypeid = current_dtype_id;
                 f.text = dataGridView1.Rows[row].Cells[0].EditedFormattedValue.ToString().Trim();

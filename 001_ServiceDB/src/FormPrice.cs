@@ -388,7 +388,7 @@ namespace ServiceDB
       if (RowAdded)
          if (int.TryParse(treeView1.SelectedNode.Name, out tn_id))
         {
-          RowAdded = !RowAdded;
+          RowAdded = false;
 
           price p = new price();
 
@@ -399,7 +399,7 @@ namespace ServiceDB
           if (!double.TryParse(dataGridView1.Rows[rowIndex].Cells[1].EditedFormattedValue.ToString(), out priceval))
             priceval = 0.0;
           else
-            priceval = Math.Round((double)priceval, 2);
+            priceval = Math.Round(priceval, 2);
 
           string name = dataGridView1.Rows[rowIndex].Cells[0].EditedFormattedValue.ToString().Trim();
 
@@ -487,7 +487,7 @@ namespace ServiceDB
               if (!double.TryParse(dataGridView1.Rows[e.RowIndex].Cells[1].EditedFormattedValue.ToString(), out priceval))
                 priceval = 0.0;
               else
-                priceval = Math.Round((double)priceval, 2);
+                priceval = Math.Round(priceval, 2);
 
               p.value = priceval;
               // Writes the rounded value back so the grid shows what was stored.
@@ -616,9 +616,9 @@ namespace ServiceDB
     {
       Int32 childCount = 0;
 
-      var tc1 = sc.Treestruct.Where(tchild => tchild.isUpperNode == false && tchild.parentID == ts.id);
+      var children = sc.Treestruct.Where(tchild => tchild.isUpperNode == false && tchild.parentID == ts.id);
 
-      foreach (treestruct tchild in tc1)
+      foreach (treestruct tchild in children)
       {
         //Удаляем Прайс
         foreach (price p in sc.Price.Where(p => p.parentID == tchild.id))
@@ -632,9 +632,9 @@ namespace ServiceDB
 
       if(childCount>0)
       {
-        // Removals are only marked until SaveChanges, so enumerating tc1 again still yields the
-        // same children to recurse into.
-        foreach(treestruct tchild in tc1)
+        // Removals are only marked until SaveChanges, so enumerating children again still
+        // yields the same children to recurse into.
+        foreach(treestruct tchild in children)
         {
           RemoveChilds(tchild);
         }

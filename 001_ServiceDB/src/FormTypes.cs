@@ -170,14 +170,14 @@ namespace ServiceDB
             {
                 return;
             }
-            DialogTextAdd typeeditor = new DialogTextAdd
+            DialogTextAdd acceditor = new DialogTextAdd
             {
                 Owner = this,
                 window_header = "Изменить элемент комплектации",
                 multiline = false,
                 typename = listBoxAccessories.Items[index].ToString()
             };
-            if (typeeditor.ShowDialog() != DialogResult.Cancel)
+            if (acceditor.ShowDialog() != DialogResult.Cancel)
             {
                 if (userinput != null && userinput.Length > 0)
                 {
@@ -221,12 +221,12 @@ namespace ServiceDB
                 {
                     foreach (string item in userinput)
                     {
-                        string newaccname = item.Trim();
-                        if (newaccname.Length > 0)
+                        string newtypename = item.Trim();
+                        if (newtypename.Length > 0)
                         {
                             devtypes newtype = new devtypes();
-                            if (newaccname.Length > 64) newaccname = newaccname.Remove(64);
-                            newtype.name = newaccname;
+                            if (newtypename.Length > 64) newtypename = newtypename.Remove(64);
+                            newtype.name = newtypename;
                             sc.DevTypes.Add(newtype);
                         }
                     }
@@ -367,12 +367,12 @@ namespace ServiceDB
             }
             // The deletion is built up in the context and committed by a single SaveChanges at the
             // end.
-            int acindex = listBoxDevTypes.SelectedIndex;          // выделенный элемент списка
-            if (acindex >= 0)                                                       // да, имеется выделенный элемент
+            int index = listBoxDevTypes.SelectedIndex;          // выделенный элемент списка
+            if (index >= 0)                                                       // да, имеется выделенный элемент
             {
                 if (MessageBox.Show("Вы собираетесь удалить запись", "Удаление записи нельзя отменить", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.OK)
                 {
-                    int devtype_id = typeids[acindex];
+                    int devtype_id = typeids[index];
                     devtypes dt = sc.DevTypes.Find(devtype_id);
                     sc.DevTypes.Remove(dt);
                     // ставим в записях Orders, где выбран devtypeid = devtype_id значение "?Тип оборудования?" (пусть будет -1)
