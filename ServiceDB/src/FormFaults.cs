@@ -115,9 +115,6 @@ namespace ServiceDB
                 dataGridView1.Rows[row].Cells[0].EditedFormattedValue.ToString().Trim().Length > 0;
             if (RowAdded)
             {
-                // Cleared before the save and reload so a RowLeave raised during the rebind does
-                // not insert the row again.
-                RowAdded = false;
                 faults f = new faults();
                 f.devtypeid = current_dtype_id;
                 f.text = dataGridView1.Rows[row].Cells[0].EditedFormattedValue.ToString().Trim();
@@ -135,7 +132,6 @@ namespace ServiceDB
                 catch
                 {
                 }
-                RowAdded = false;
             }
         }
 

@@ -388,8 +388,6 @@ namespace ServiceDB
       if (RowAdded)
          if (int.TryParse(treeView1.SelectedNode.Name, out tn_id))
         {
-          RowAdded = false;
-
           price p = new price();
 
           double priceval;
@@ -422,8 +420,6 @@ namespace ServiceDB
           {
 
           }
-
-          RowAdded = false;
         }
     }
     private void buttonTableDel_Click(object sender, EventArgs e)
